@@ -1,0 +1,9 @@
+namespace FrameWork.GlobalCommon.CommonApplication
+{
+    /// <summary>
+    /// 程序配置
+    /// </summary>
+    public class ToolConfig
+    {
+    }
+}
